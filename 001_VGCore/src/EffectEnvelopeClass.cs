@@ -75,9 +75,9 @@ namespace VGCore
 		[DispId(1610743819)]
 		public virtual extern bool CopyFromShape(
 			[In] [MarshalAs(UnmanagedType.Interface)] Shape Source,
-			[In] cdrEnvelopeMode Mode = cdrEnvelopeMode.cdrEnvelopePutty,
-			[In] System.Boolean KeepLines = false,
-			[In] cdrEnvelopeCopyMode CopyMode = cdrEnvelopeCopyMode.cdrEnvelopeCenter,
+			[In] [Optional] [DefaultParameterValue(cdrEnvelopeMode.cdrEnvelopePutty)] cdrEnvelopeMode Mode,
+			[In] [Optional] [DefaultParameterValue(false)] System.Boolean KeepLines,
+			[In] [Optional] [DefaultParameterValue(cdrEnvelopeCopyMode.cdrEnvelopeCenter)] cdrEnvelopeCopyMode CopyMode,
 			[In] [Optional] [MarshalAs(UnmanagedType.Struct)] System.Object CornerIndices
 			);
 		
@@ -100,9 +100,9 @@ namespace VGCore
 		[DispId(1610743820)]
 		public virtual extern bool CopyFromCurve(
 			[In] [MarshalAs(UnmanagedType.Interface)] Curve Source,
-			[In] cdrEnvelopeMode Mode = cdrEnvelopeMode.cdrEnvelopePutty,
-			[In] System.Boolean KeepLines = false,
-			[In] cdrEnvelopeCopyMode CopyMode = cdrEnvelopeCopyMode.cdrEnvelopeCenter,
+			[In] [Optional] [DefaultParameterValue(cdrEnvelopeMode.cdrEnvelopePutty)] cdrEnvelopeMode Mode,
+			[In] [Optional] [DefaultParameterValue(false)] System.Boolean KeepLines,
+			[In] [Optional] [DefaultParameterValue(cdrEnvelopeCopyMode.cdrEnvelopeCenter)] cdrEnvelopeCopyMode CopyMode,
 			[In] [Optional] [MarshalAs(UnmanagedType.Struct)] System.Object CornerIndices
 			);
 	}

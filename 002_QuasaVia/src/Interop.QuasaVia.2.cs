@@ -9,6 +9,7 @@
  * classes declare no fields, so all state lives in the COM objects.
  */
 namespace QuasaVia {
+    using VGCore;
     
     
     /// <summary>

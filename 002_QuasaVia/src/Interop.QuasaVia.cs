@@ -12,6 +12,7 @@ namespace QuasaVia {
     using System.Collections;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using VGCore;
 
     /// <summary>
     /// Because of ComImport and the Guid, `new ImageClass()` creates the COM object registered
