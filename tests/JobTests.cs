@@ -277,6 +277,7 @@ namespace Tests
 			Assert.Equal("", text.Text);
 			var ranges = new TextRanges();
 			StandIn<Host.TextRanges>(ranges).Items.AddRange(new[] { new Host.TextRange("a"), new Host.TextRange("b") });
+			Assert.Equal(new[] { "a", "b" }, Walk(ranges).Select(r => ((Host.TextRange)r).Text));
 			Assert.Equal(new[] { "b", "a" }, Walk(ranges.Reverse()).Select(r => ((Host.TextRange)r).Text));
 			var words = new TextWordsClass();
 			StandIn<Host.TextWords>(words).Items.AddRange(new[] { new Host.TextRange("one"), new Host.TextRange("two") });
@@ -375,6 +376,7 @@ namespace Tests
 			Assert.Same(palette, opened);
 			Assert.Same(opened, palettes["Mine"]);
 			Assert.Contains(opened, Walk(manager).Cast<VGCore.Palette>());
+			Assert.Equal(new[] { opened }, Walk(palettes).Cast<VGCore.Palette>().Where(p => p.Name == "Mine"));
 			opened.MakeDefault();
 			Assert.True(manager.DefaultPalette.Default);
 			Assert.True(opened.Delete());
@@ -397,25 +399,28 @@ namespace Tests
 			image.Blit(0, 0, 8, 2, copy, 2, 0, 2, 1);
 			Assert.Same(red, image.get_Pixel(7, 1));
 			var tiles = image.Tiles;
-			Assert.Equal(4, Walk(tiles).Count);
+			Assert.Equal(4, Walk(new QuasaVia.ImageTilesClass()).Count);
 			Assert.Equal(new[] { 4, 0, 8, 4 }, new[] { tiles[2].Left, tiles[2].Top, tiles[2].Right, tiles[2].Bottom });
 		}
 
 		[Fact]
 		public void TextFramesLinesAndParagraphsAreWalked()
 		{
+			var frames = new TextFrames();
 			var frame = new TextFrame();
-			StandIn<Host.TextFrame>(frame).Text.Text = "Once ";
+			var first = StandIn<Host.TextFrame>(frame);
+			first.Text.Text = "Once ";
+			first.Owner = StandIn<Host.TextFrames>(frames);
+			first.Owner.Items.Add(first);
 			frame.LinkTo(new Host.Shape("second box"));
 			var next = frame.Next;
 			StandIn<Host.TextFrame>(next).Text.Text = "upon";
 			Assert.True(frame.IsFirst && next.IsLast && !frame.Empty);
 			Assert.Same(frame.Range, next.Previous.Range);
 			Assert.Equal("second box", StandIn<Host.Shape>(next.FrameShape).Name);
-			var frames = StandIn<Host.TextFrame>(frame).Owner;
-			VGCore.TextFrames asked = frames;
-			Assert.Equal("Once upon", StandIn<Host.TextRange>(asked.All).Text);
-			Assert.Equal(2, Walk(asked).Count);
+			Assert.Equal("Once upon", StandIn<Host.TextRange>(frames.All).Text);
+			Assert.Equal("upon", StandIn<Host.TextRange>(frames.get_Range(2)).Text);
+			Assert.Equal(new object[] { first, StandIn<Host.TextFrame>(next) }, Walk(frames));
 			frame.UnLink();
 			Assert.True(frame.IsLast);
 			Assert.Equal(1, frame.ColumnCount);
