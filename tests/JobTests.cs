@@ -108,6 +108,8 @@ namespace Tests
 			var other = new DuotoneInk();
 			Assert.True(other.Load(file));
 			Assert.Equal(128, other.get_CurveLevel(128));
+			duotone.CopyAssign(duotone);
+			Assert.Single(StandIn<Host.Duotone>(duotone).Inks);
 			duotone.CopyAssign(new Duotone());
 			Assert.Empty(StandIn<Host.Duotone>(duotone).Inks);
 			var overprint = new DuotoneOverprint();
@@ -269,6 +271,9 @@ namespace Tests
 			range.Copy();
 			range.Replace("bye", cdrTextLanguage.cdrLanguageNone, cdrTextCharSet.cdrCharSetMixed, "Sans");
 			Assert.Equal("bye", text.Text);
+			range.Replace("bye");
+			Assert.Equal("Sans", text.Font);
+			Assert.Equal("Sans", StandIn<Host.TextRange>(range.InsertAfter("")).Font);
 			Assert.True(range.Paste().IsSame(range));
 			Assert.Equal("HELLO WORLD!", text.Text);
 			range.SetOpenTypeFeature("liga", 1);
@@ -374,6 +379,8 @@ namespace Tests
 			var manager = new PaletteManager();
 			var opened = palettes.Open(file);
 			Assert.Same(palette, opened);
+			palette.SaveAs(Uri.UnescapeDataString(new Uri(Environment.CurrentDirectory + "/").MakeRelativeUri(new Uri(file)).ToString()));
+			Assert.Same(palette, manager.LoadPalette(file));
 			Assert.Same(opened, palettes["Mine"]);
 			Assert.Contains(opened, Walk(manager).Cast<VGCore.Palette>());
 			Assert.Equal(new[] { opened }, Walk(palettes).Cast<VGCore.Palette>().Where(p => p.Name == "Mine"));
@@ -421,8 +428,10 @@ namespace Tests
 			Assert.Equal("Once upon", StandIn<Host.TextRange>(frames.All).Text);
 			Assert.Equal("upon", StandIn<Host.TextRange>(frames.get_Range(2)).Text);
 			Assert.Equal(new object[] { first, StandIn<Host.TextFrame>(next) }, Walk(frames));
+			next.LinkTo(new Host.Shape("third box"));
 			frame.UnLink();
 			Assert.True(frame.IsLast);
+			Assert.True(next.IsFirst && next.Previous == null && next.Next.IsLast);
 			Assert.Equal(1, frame.ColumnCount);
 			var lines = new TextLines();
 			StandIn<Host.TextLines>(lines).Items.AddRange(new[] { new Host.TextRange("one"), new Host.TextRange("two") });

@@ -95,22 +95,28 @@ namespace Host
 
 		static int Next(int c, IntPtr variant)
 		{
-			var p = open[c];
-			if (p.Value >= p.Key.Count) return 1;
-			Marshal.GetNativeVariantForObject(p.Key[p.Value], variant);
-			open[c] = new KeyValuePair<System.Collections.IList, int>(p.Key, p.Value + 1);
-			return 0;
+			lock (open)
+			{
+				var p = open[c];
+				if (p.Value >= p.Key.Count) return 1;
+				Marshal.GetNativeVariantForObject(p.Key[p.Value], variant);
+				open[c] = new KeyValuePair<System.Collections.IList, int>(p.Key, p.Value + 1);
+				return 0;
+			}
 		}
 
 		static int Skip(int c, uint count)
 		{
-			var p = open[c];
-			int to = (int)Math.Min(p.Key.Count, p.Value + count);
-			open[c] = new KeyValuePair<System.Collections.IList, int>(p.Key, to);
-			return to - p.Value == count ? 0 : 1;
+			lock (open)
+			{
+				var p = open[c];
+				int to = (int)Math.Min(p.Key.Count, p.Value + count);
+				open[c] = new KeyValuePair<System.Collections.IList, int>(p.Key, to);
+				return to - p.Value == count ? 0 : 1;
+			}
 		}
 
-		static void Reset(int c) { open[c] = new KeyValuePair<System.Collections.IList, int>(open[c].Key, 0); }
+		static void Reset(int c) { lock (open) open[c] = new KeyValuePair<System.Collections.IList, int>(open[c].Key, 0); }
 
 		static int Clone(int c)
 		{

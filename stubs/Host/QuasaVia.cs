@@ -232,7 +232,7 @@ namespace Host
 		public int FindColor(string Name) { return Items.FindIndex(i => i.Name == Name) + 1; }
 		public void SaveAs(string FileName, string Name = null, cdrPaletteVersion Version = cdrPaletteVersion.cdrPaletteVersionCurrent)
 		{
-			this.FileName = FileName;
+			this.FileName = Path.GetFullPath(FileName);
 			if (Name != null) this.Name = Name;
 			Save();
 		}
@@ -346,8 +346,15 @@ namespace Host
 			if (Owner == null) (Owner = new TextFrames()).Items.Add(this);
 			Owner.Items.Insert(Index, new TextFrame { Owner = Owner, Shape = Host.Application.StandIn<Shape>(Shape) });
 		}
-		/// <summary>Ends the flow at this frame.</summary>
-		public void UnLink() { if (Owner != null) Owner.Items.RemoveRange(Index, Owner.Items.Count - Index); }
+		/// <summary>Ends the flow at this frame; the frames after it flow on among themselves.</summary>
+		public void UnLink()
+		{
+			if (Owner == null) return;
+			var rest = new TextFrames();
+			rest.Items.AddRange(Owner.Items.Skip(Index));
+			Owner.Items.RemoveRange(Index, rest.Items.Count);
+			foreach (TextFrame frame in rest.Items) frame.Owner = rest;
+		}
 		public VGCore.Shape Container { get { return null; } }
 		public bool IsInsideContainer { get { return false; } }
 		public bool IsFittedToPath { get { return false; } }

@@ -74,8 +74,9 @@ namespace Host
 		public void CopyAssign(VGCore.Duotone Duotone)
 		{
 			var from = Application.StandIn<Duotone>(Duotone);
+			var inks = from.Inks.Select(i => { var ink = new DuotoneInk(); ink.Handles.Clear(); ink.Handles.AddRange(i.Handles.Select(h => (int[])h.Clone())); return ink; }).ToList();
 			Inks.Clear();
-			Inks.AddRange(from.Inks.Select(i => { var ink = new DuotoneInk(); ink.Handles.Clear(); ink.Handles.AddRange(i.Handles.Select(h => (int[])h.Clone())); return ink; }));
+			Inks.AddRange(inks);
 			Overprint = from.Overprint;
 		}
 		public void ResetOverprints() { Overprint = null; }
@@ -308,11 +309,11 @@ namespace Host
 		/// <summary>The enum names no case, so the stand-in reads 0 as upper case and any other value as lower case.</summary>
 		public void ChangeCase(cdrTextChangeCase Case) { Text = (int)Case == 0 ? Text.ToUpperInvariant() : Text.ToLowerInvariant(); }
 		public void SetRange(int Start, int End) { Text = Text.Substring(Start, End - Start); }
-		public VGCore.TextRange InsertBefore(string Text, cdrTextLanguage LanguageID, cdrTextCharSet CharSet, string Font) { this.Text = Text + this.Text; return new TextRange(Text, Font); }
+		public VGCore.TextRange InsertBefore(string Text, cdrTextLanguage LanguageID, cdrTextCharSet CharSet, string Font) { this.Text = Text + this.Text; return new TextRange(Text, Font ?? this.Font); }
 		public VGCore.TextRange InsertBeforeWide(string Text, cdrTextLanguage LanguageID, cdrTextCharSet CharSet, string Font) { return InsertBefore(Text, LanguageID, CharSet, Font); }
-		public VGCore.TextRange InsertAfter(string Text, cdrTextLanguage LanguageID, cdrTextCharSet CharSet, string Font) { this.Text += Text; return new TextRange(Text, Font); }
+		public VGCore.TextRange InsertAfter(string Text, cdrTextLanguage LanguageID, cdrTextCharSet CharSet, string Font) { this.Text += Text; return new TextRange(Text, Font ?? this.Font); }
 		public VGCore.TextRange InsertAfterWide(string Text, cdrTextLanguage LanguageID, cdrTextCharSet CharSet, string Font) { return InsertAfter(Text, LanguageID, CharSet, Font); }
-		public VGCore.TextRange Replace(string Text, cdrTextLanguage LanguageID, cdrTextCharSet CharSet, string Font) { this.Text = Text; this.Font = Font; return this; }
+		public VGCore.TextRange Replace(string Text, cdrTextLanguage LanguageID, cdrTextCharSet CharSet, string Font) { this.Text = Text; this.Font = Font ?? this.Font; return this; }
 		public VGCore.TextRange ReplaceWide(string Text, cdrTextLanguage LanguageID, cdrTextCharSet CharSet, string Font) { return Replace(Text, LanguageID, CharSet, Font); }
 		public VGCore.TextRange Range(int Start, int End) { return new TextRange(Text.Substring(Start, End - Start), Font); }
 		public void SetLineSpacing(cdrLineSpacingType Type, float LineSpacing = -1f, float ParaBefore = -1f, float ParaAfter = -1f) { this.LineSpacing = LineSpacing; }
