@@ -509,7 +509,7 @@ namespace VGCore
 	public interface IVGTextRanges : IEnumerable
 	{
 		[DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 		[DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -527,7 +527,7 @@ namespace VGCore
 	public interface IVGTextTabPositions : IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
-		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 		[DispId(0x60020007), MethodImpl(MethodImplOptions.InternalCall)]
 		void Clear();
@@ -542,7 +542,7 @@ namespace VGCore
 	public interface IVGTextWords : IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
-		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 	}
 
@@ -558,7 +558,7 @@ namespace VGCore
 	[ComImport, Guid("746575CD-56D1-5CBC-8F3A-4D09A6CB462F"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	public interface IVGTextureFillProperties : IEnumerable
 	{
-		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
 		new IEnumerator GetEnumerator();
 	}

@@ -17,7 +17,7 @@ namespace VGCore
 	/// COM object instead of running managed code. DefaultMember("Text") names Text as the default
 	/// member for late-bound and reflection callers.
 	/// </summary>
-	[TypeLibType(2), Guid("556200A2-1E17-40EA-8BD3-4B646C57AD26"), DefaultMember("Text"), ClassInterface((short) 0), ComImport]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("556200A2-1E17-40EA-8BD3-4B646C57AD26"), DefaultMember("Text"), ClassInterface(ClassInterfaceType.None), ComImport]
 	public class TextRangeClass : IVGTextRange, TextRange
 	{
 		/// <summary>

@@ -12,7 +12,7 @@ namespace VGCore
 
 	using System.Runtime.InteropServices;
 
-	[ClassInterface((short) 0), TypeLibType(2), Guid("556200A3-1E17-40EA-8BD3-4B646C57AD26"), ComImport]
+	[ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("556200A3-1E17-40EA-8BD3-4B646C57AD26"), ComImport]
 	public class TextRangesClass : IVGTextRanges, TextRanges, IEnumerable
 	{
 		/// <summary>
@@ -20,7 +20,7 @@ namespace VGCore
 		/// IEnumVARIANT to IEnumerator, which lets foreach walk the collection.
 		/// </summary>
 		[DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 		[DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]

@@ -9,7 +9,7 @@ namespace VGCore
 	using System.Runtime.InteropServices;
 	using System.Reflection;
 
-	[ClassInterface((short) 0), TypeLibType(2), Guid("556200A4-1E17-40EA-8BD3-4B646C57AD26"), DefaultMember("Position"), ComImport]
+	[ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("556200A4-1E17-40EA-8BD3-4B646C57AD26"), DefaultMember("Position"), ComImport]
 	public class TextTabPositionClass : IVGTextTabPosition, TextTabPosition
 	{
 		[DispId(0x60020007), MethodImpl(MethodImplOptions.InternalCall)]

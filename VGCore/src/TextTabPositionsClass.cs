@@ -10,11 +10,11 @@ namespace VGCore
 
 	using System.Runtime.InteropServices;
 
-	[Guid("556200A5-1E17-40EA-8BD3-4B646C57AD26"), ClassInterface((short) 0), TypeLibType(2), ComImport]
+	[Guid("556200A5-1E17-40EA-8BD3-4B646C57AD26"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
 	public class TextTabPositionsClass : IVGTextTabPositions, TextTabPositions, IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
-		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 		[DispId(0x60020007), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Clear();

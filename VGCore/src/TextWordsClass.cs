@@ -12,11 +12,11 @@ namespace VGCore
 
 	using System.Runtime.InteropServices;
 
-	[ClassInterface((short) 0), TypeLibType(2), Guid("556200A9-1E17-40EA-8BD3-4B646C57AD26"), ComImport]
+	[ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("556200A9-1E17-40EA-8BD3-4B646C57AD26"), ComImport]
 	public class TextWordsClass : IVGTextWords, TextWords, IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
-		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 	}
 }

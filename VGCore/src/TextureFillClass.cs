@@ -10,7 +10,7 @@ namespace VGCore
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[Guid("556200A6-1E17-40EA-8BD3-4B646C57AD26"), ComImport, ClassInterface((short) 0), TypeLibType(2)]
+	[Guid("556200A6-1E17-40EA-8BD3-4B646C57AD26"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class TextureFillClass : IVGTextureFill, TextureFill
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020019)]

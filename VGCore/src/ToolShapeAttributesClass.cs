@@ -10,7 +10,7 @@ namespace VGCore
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[ClassInterface((short) 0), Guid("556200C6-1E17-40EA-8BD3-4B646C57AD26"), ComImport, TypeLibType(2)]
+	[ClassInterface(ClassInterfaceType.None), Guid("556200C6-1E17-40EA-8BD3-4B646C57AD26"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class ToolShapeAttributesClass : IVGToolShapeAttributes, ToolShapeAttributes
 	{
 		/// <summary>

@@ -10,7 +10,7 @@ namespace VGCore
 	using System.Runtime.InteropServices;
 
 
-	[ClassInterface((short) 0), ComImport, Guid("556200C7-1E17-40EA-8BD3-4B646C57AD26"), TypeLibType(2)]
+	[ClassInterface(ClassInterfaceType.None), ComImport, Guid("556200C7-1E17-40EA-8BD3-4B646C57AD26"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class ToolShapeClass : IVGToolShape, ToolShape
 	{
 		[DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)]
