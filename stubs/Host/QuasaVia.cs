@@ -1,5 +1,5 @@
 /*
- * Stand-ins for the drawing application's COM objects behind QuasaVia's classes (jobs 21-25).
+ * Stand-ins for the drawing application's COM objects behind QuasaVia's classes.
  * An image keeps a small grid of colours, palettes keep their colours and save them to plain text
  * files, and text frames, lines and paragraphs keep their text.
  */

@@ -1,5 +1,5 @@
 /*
- * Stand-ins for the drawing application's COM objects behind VGCore's classes (jobs 1-20).
+ * Stand-ins for the drawing application's COM objects behind VGCore's classes.
  * Each keeps what its caller set and answers from it; members that only tell the application to
  * act are recorded in Application.Calls.
  */

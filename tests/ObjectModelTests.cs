@@ -1,6 +1,6 @@
 /*
- * One test for each job of ../shared/JOBS.md: each creates the project's classes as a caller does,
- * with the drawing application's stand-in started, and checks what comes back from its members.
+ * One test for each class or group of classes used together: each creates them as a caller does,
+ * with the drawing application's stand-in started, and checks what comes back from their members.
  */
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -13,9 +13,9 @@ namespace Tests
 	using VGCore;
 	using Xunit;
 
-	public class JobTests
+	public class ObjectModelTests
 	{
-		public JobTests()
+		public ObjectModelTests()
 		{
 			Host.Application.Start();
 			Host.Application.Calls.Clear();
