@@ -101,7 +101,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class ImageTiles : Sides.IVGImageTiles, VGCore.ImageTiles
+	public class ImageTiles : ServerSide.IVGImageTiles, VGCore.ImageTiles
 	{
 		public const int TileSize = 4;
 		public readonly List<object> Items = new List<object>();
@@ -149,7 +149,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class PageSizes : Sides.IVGPageSizes, VGCore.PageSizes
+	public class PageSizes : ServerSide.IVGPageSizes, VGCore.PageSizes
 	{
 		public readonly List<object> Items = new List<object>();
 		public VGCore.Application Parent { get { return Application.Instance; } }
@@ -174,7 +174,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class Pages : Sides.IVGPages, VGCore.Pages
+	public class Pages : ServerSide.IVGPages, VGCore.Pages
 	{
 		public Document Document = new Document("Untitled");
 		public VGCore.Application Application { get { return Host.Application.Instance; } }
@@ -253,7 +253,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class PaletteManager : Sides.IVGPaletteManager, VGCore.PaletteManager
+	public class PaletteManager : ServerSide.IVGPaletteManager, VGCore.PaletteManager
 	{
 		/// <summary>Folder whose palette files LoadAllPalettes reads.</summary>
 		public static string Folder = ".";
@@ -272,7 +272,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class Palettes : Sides.IVGPalettes, VGCore.Palettes
+	public class Palettes : ServerSide.IVGPalettes, VGCore.Palettes
 	{
 		List<object> Items { get { return Host.Application.Palettes.Where(p => p.IsOpen).Cast<object>().ToList(); } }
 		public object Application { get { return Host.Application.Instance; } }
@@ -365,7 +365,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class TextFrames : Sides.IVGTextFrames, VGCore.TextFrames
+	public class TextFrames : ServerSide.IVGTextFrames, VGCore.TextFrames
 	{
 		public readonly List<object> Items = new List<object>();
 		IEnumerator IEnumerable.GetEnumerator() { return Items.GetEnumerator(); }
@@ -399,7 +399,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class TextLines : TextParts, Sides.IVGTextLines, VGCore.TextLines
+	public class TextLines : TextParts, ServerSide.IVGTextLines, VGCore.TextLines
 	{
 		public TextLines() : this("") { }
 		public TextLines(string text) : base("\n", text) { }
@@ -408,7 +408,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class TextParagraphs : TextParts, Sides.IVGTextParagraphs, VGCore.TextParagraphs
+	public class TextParagraphs : TextParts, ServerSide.IVGTextParagraphs, VGCore.TextParagraphs
 	{
 		public TextParagraphs() : this("") { }
 		public TextParagraphs(string text) : base("\r", text) { }

@@ -57,7 +57,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class Documents : Sides.IVGDocuments, VGCore.Documents
+	public class Documents : ServerSide.IVGDocuments, VGCore.Documents
 	{
 		IEnumerator IEnumerable.GetEnumerator() { return Application.Documents.GetEnumerator(); }
 		IEnumerator IVGDocuments.GetEnumerator() { return Application.Documents.GetEnumerator(); }
@@ -256,7 +256,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class Effects : Sides.IVGEffects, VGCore.Effects
+	public class Effects : ServerSide.IVGEffects, VGCore.Effects
 	{
 		public readonly List<object> Items = new List<object>();
 		IEnumerator IEnumerable.GetEnumerator() { return Items.GetEnumerator(); }
@@ -348,7 +348,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class TextRanges : Sides.IVGTextRanges, VGCore.TextRanges
+	public class TextRanges : ServerSide.IVGTextRanges, VGCore.TextRanges
 	{
 		public readonly List<object> Items = new List<object>();
 		IEnumerator IEnumerable.GetEnumerator() { return Items.GetEnumerator(); }
@@ -374,7 +374,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class TextTabPositions : Sides.IVGTextTabPositions, VGCore.TextTabPositions
+	public class TextTabPositions : ServerSide.IVGTextTabPositions, VGCore.TextTabPositions
 	{
 		public readonly List<object> Items = new List<object>();
 		/// <summary>Width of the text that AddEvery fills with tabs.</summary>
@@ -397,7 +397,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class TextWords : Sides.IVGTextWords, VGCore.TextWords
+	public class TextWords : ServerSide.IVGTextWords, VGCore.TextWords
 	{
 		public readonly List<object> Items = new List<object>();
 		IEnumerator IEnumerable.GetEnumerator() { return Items.GetEnumerator(); }
@@ -415,7 +415,7 @@ namespace Host
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	public class TextureFillProperties : Sides.IVGTextureFillProperties, VGCore.TextureFillProperties
+	public class TextureFillProperties : ServerSide.IVGTextureFillProperties, VGCore.TextureFillProperties
 	{
 		public readonly List<object> Items = new List<object>();
 		IEnumerator IEnumerable.GetEnumerator() { return Items.GetEnumerator(); }

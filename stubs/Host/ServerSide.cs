@@ -1,9 +1,9 @@
 /*
- * Stand-in side only: the collection interfaces of both parts, re-declared with the same Guid and
+ * The stand-in's side of the collection interfaces of both parts, re-declared with the same Guid and
  * member order, whose GetEnumerator hands out the native IEnumVARIANT of stubs/ole32, the one
  * enumerator that Mono's marshaler takes from a COM object.
  */
-namespace Host.Sides
+namespace Host.ServerSide
 {
 	using System;
 	using System.Reflection;
